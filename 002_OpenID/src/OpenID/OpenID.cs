@@ -1,0 +1,71 @@
+using System;
+using DortaLia;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace OpenID;
+
+    public partial class OpenID
+    {
+
+        /// <summary>
+        /// Runs on the hidden launcher's Load, so exactly one dialog is shown per start and the
+        /// process always exits after it closes; nothing returns to the message loop on success.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                Visible = false;
+            }
+            
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception exception = ex;
+                ProjectData.ClearProjectError();
+            }
+
+            try
+            {
+
+            if (provider.SmartLoginIsLicensed())
+                {
+       
+                    OpenidForm = new openid();
+                    OpenidForm.ShowDialog(); 
+                    // Cleared before exiting so the property holds no closed form.
+                    OpenidForm = null;
+                    Environment.Exit(0);
+                }
+            else
+                {
+                    try
+                    {
+                        // Failure to reach the web service is swallowed so the licensing dialog
+                        // still opens.
+                        provider.Start_Web_Ping("");
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        Exception exception1 = ex;
+                        ProjectData.ClearProjectError();
+                    }
+                    
+                    SLLicensingDialog = new Licenseing();
+                    SLLicensingDialog.ShowDialog(); 
+                    SLLicensingDialog = null;
+                    Environment.Exit(0);
+                }
+            }
+            catch (Exception ex2)
+            {
+                // Any failure here is swallowed, leaving the hidden launcher running with no
+                // dialog shown.
+                ProjectData.SetProjectError(ex2);
+                Exception exception2 = ex2;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+    }
