@@ -1,0 +1,50 @@
+using System;
+using System.Configuration;
+using System.Net;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace DortaLia
+{
+    /// <summary>
+    /// Talks to the product's web service, whose address is the WebServiceUrl setting in the
+    /// appSettings of the program's config.
+    /// </summary>
+    [StandardModule]
+    public sealed class provider
+    {
+        /// <summary>
+        /// True only when the web service answers that this computer is licensed; false when it
+        /// refuses or can't be reached.
+        /// </summary>
+        public static bool SmartLoginIsLicensed()
+        {
+            try
+            {
+                return Ask("licensed?machine=" + Uri.EscapeDataString(Environment.MachineName)) == "True";
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sends the message, with this computer's name, to the web service. Throws when the
+        /// service can't be reached.
+        /// </summary>
+        public static void Start_Web_Ping(string message)
+        {
+            Ask("ping?machine=" + Uri.EscapeDataString(Environment.MachineName) + "&message=" + Uri.EscapeDataString(message));
+        }
+
+        private static string Ask(string query)
+        {
+            using (WebClient client = new WebClient())
+            {
+                return client.DownloadString(ConfigurationManager.AppSettings["WebServiceUrl"] + query).Trim();
+            }
+        }
+    }
+}
