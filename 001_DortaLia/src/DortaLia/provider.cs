@@ -20,7 +20,7 @@ namespace DortaLia
         {
             try
             {
-                return Ask("licensed?machine=" + Uri.EscapeDataString(Environment.MachineName)) == "True";
+                return Ask("licensed", "") == "True";
             }
             catch (Exception ex)
             {
@@ -36,14 +36,18 @@ namespace DortaLia
         /// </summary>
         public static void Start_Web_Ping(string message)
         {
-            Ask("ping?machine=" + Uri.EscapeDataString(Environment.MachineName) + "&message=" + Uri.EscapeDataString(message));
+            Ask("ping", "&message=" + Uri.EscapeDataString(message));
         }
 
-        private static string Ask(string query)
+        /// <summary>
+        /// Asks the web service's path for this computer, with the rest of the query, and returns
+        /// its answer.
+        /// </summary>
+        private static string Ask(string path, string query)
         {
             using (WebClient client = new WebClient())
             {
-                return client.DownloadString(ConfigurationManager.AppSettings["WebServiceUrl"] + query).Trim();
+                return client.DownloadString(ConfigurationManager.AppSettings["WebServiceUrl"] + path + "?machine=" + Uri.EscapeDataString(Environment.MachineName) + query).Trim();
             }
         }
     }
