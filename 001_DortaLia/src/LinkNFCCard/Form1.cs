@@ -187,8 +187,8 @@ namespace LinkNFCCard
             try
             {
                 // Licensed: the admin or user settings dialog opens. Unlicensed: the licensing
-                // dialog opens instead. Every path ends in Environment.Exit(0), so the hidden form
-                // never stays open once a dialog closes.
+                // dialog opens instead. Every path ends in Environment.Exit(0), or Exit(1) on an
+                // error, so the hidden form never stays open.
                 if (provider.SmartLoginIsLicensed())
                 {
                     // ForceNormal is checked after ForceAdmin, so if both were ever set, user mode
@@ -250,6 +250,7 @@ namespace LinkNFCCard
                 ProjectData.SetProjectError(ex9);
                 Exception ex10 = ex9;
                 ProjectData.ClearProjectError();
+                Environment.Exit(1);
             }
         }
 

@@ -60,11 +60,12 @@ namespace OpenID;
             }
             catch (Exception ex2)
             {
-                // Any failure here is swallowed, leaving the hidden launcher running with no
-                // dialog shown.
+                // Any failure here ends the process with exit code 1, so the hidden launcher
+                // never stays running with no dialog shown.
                 ProjectData.SetProjectError(ex2);
                 Exception exception2 = ex2;
                 ProjectData.ClearProjectError();
+                Environment.Exit(1);
             }
         }
 
