@@ -105,7 +105,6 @@ namespace LinkNFCCard
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
             // If the process path can't be read, the mode stays at user by default unless a switch
@@ -128,10 +127,9 @@ namespace LinkNFCCard
                     ForceAdmin = false;
                 }
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
             try
@@ -178,10 +176,9 @@ namespace LinkNFCCard
                     ForceAdmin = true;
                 }
             }
-            catch (Exception ex5)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex5);
-                Exception ex6 = ex5;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
             try
@@ -232,10 +229,9 @@ namespace LinkNFCCard
                     {
                         provider.Start_Web_Ping("");
                     }
-                    catch (Exception ex7)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex7);
-                        Exception ex8 = ex7;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
 
@@ -245,10 +241,9 @@ namespace LinkNFCCard
                     Environment.Exit(0);
                 }
             }
-            catch (Exception ex9)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex9);
-                Exception ex10 = ex9;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
                 Environment.Exit(1);
             }

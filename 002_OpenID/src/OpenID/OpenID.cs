@@ -21,7 +21,6 @@ namespace OpenID;
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -48,7 +47,6 @@ namespace OpenID;
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception exception1 = ex;
                         ProjectData.ClearProjectError();
                     }
                     
@@ -58,12 +56,11 @@ namespace OpenID;
                     Environment.Exit(0);
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 // Any failure here ends the process with exit code 1, so the hidden launcher
                 // never stays running with no dialog shown.
-                ProjectData.SetProjectError(ex2);
-                Exception exception2 = ex2;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
                 Environment.Exit(1);
             }
