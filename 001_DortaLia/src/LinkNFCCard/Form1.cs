@@ -95,7 +95,7 @@ namespace LinkNFCCard
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool adminMode = false;
             try
             {
                 // Hiding may throw during Load; that is ignored so that the dialog choice below
@@ -114,7 +114,7 @@ namespace LinkNFCCard
                 string fileName = System.IO.Path.GetFileName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
                 if (fileName.ToLower().Contains("admin"))
                 {
-                    flag = true;
+                    adminMode = true;
                     ForceNormal = false;
                     ForceAdmin = true;
                 }
@@ -122,7 +122,7 @@ namespace LinkNFCCard
                 // Tested after "admin", so a file name with both words ends up in user mode.
                 if (fileName.ToLower().Contains("user"))
                 {
-                    flag = false;
+                    adminMode = false;
                     ForceNormal = true;
                     ForceAdmin = false;
                 }
@@ -189,18 +189,18 @@ namespace LinkNFCCard
                 if (provider.SmartLoginIsLicensed())
                 {
                     // ForceNormal is checked after ForceAdmin, so if both were ever set, user mode
-                    // would win. When neither is set, the flag from the file name decides.
+                    // would win. When neither is set, the mode from the file name decides.
                     if (ForceAdmin)
                     {
-                        flag = true;
+                        adminMode = true;
                     }
 
                     if (ForceNormal)
                     {
-                        flag = false;
+                        adminMode = false;
                     }
 
-                    if (flag)
+                    if (adminMode)
                     {
                         NFCSettingsAdmin = new NFCAdmin();
                         _ = NFCSettingsAdmin.ShowDialog();
@@ -209,13 +209,12 @@ namespace LinkNFCCard
                     }
                     else
                     {
-                        // The constructor takes the flag by reference as an object. Whatever it
+                        // The constructor takes IgnoreCard by reference as an object. Whatever it
                         // writes back is turned into a bool again; a value that is not convertible
                         // throws and lands in the outer catch.
-                        object val = IgnoreCard;
-                        NFCToken tokenForm = new NFCToken(ref val);
-                        IgnoreCard = Conversions.ToBoolean(val);
-                        NFCSettingsForm = tokenForm;
+                        object boxedIgnoreCard = IgnoreCard;
+                        NFCSettingsForm = new NFCToken(ref boxedIgnoreCard);
+                        IgnoreCard = Conversions.ToBoolean(boxedIgnoreCard);
                         _ = NFCSettingsForm.ShowDialog();
                         NFCSettingsForm = null;
                         Environment.Exit(0);
