@@ -8,7 +8,7 @@ public partial class OpenID : System.Windows.Forms.Form
 {
     public OpenID()
         {
-            Load += new System.EventHandler(Form1_Load) ;
+            Load += new System.EventHandler(OpenID_Load);
             OpenidForm = null;
             SLLicensingDialog = null;
             InitializeComponent();

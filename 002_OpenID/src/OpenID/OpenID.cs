@@ -11,7 +11,7 @@ namespace OpenID;
         /// Runs on the hidden launcher's Load, so exactly one dialog is shown per start and the
         /// process always exits after it closes; nothing returns to the message loop on success.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void OpenID_Load(object sender, EventArgs e)
         {
             try
             {
