@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Resources;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -52,7 +51,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("blk192", resourceCulture));
+                return (Bitmap)ResourceManager.GetObject("blk192", resourceCulture);
             }
         }
 
@@ -60,7 +59,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("changepw", resourceCulture));
+                return (Bitmap)ResourceManager.GetObject("changepw", resourceCulture);
             }
         }
 
@@ -68,7 +67,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("MiteTiaAuthenticator", resourceCulture));
+                return (Bitmap)ResourceManager.GetObject("MiteTiaAuthenticator", resourceCulture);
             }
         }
 
@@ -76,7 +75,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (byte[])RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("CodeSigning_mitetia", resourceCulture));
+                return (byte[])ResourceManager.GetObject("CodeSigning_mitetia", resourceCulture);
             }
         }
 
@@ -92,7 +91,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("t240", resourceCulture));
+                return (Bitmap)ResourceManager.GetObject("t240", resourceCulture);
             }
         }
 
@@ -100,7 +99,7 @@ namespace DortaLia.My.Resources
         {
             get
             {
-                return (Bitmap)RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("wht192", resourceCulture));
+                return (Bitmap)ResourceManager.GetObject("wht192", resourceCulture);
             }
         }
     }
